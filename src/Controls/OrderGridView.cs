@@ -1,0 +1,20 @@
+using System.Windows.Forms;
+
+namespace SyreLor.OrderEntry.Controls
+{
+    /// <summary>
+    /// Displays a read-only grid of orders
+    /// </summary>
+    public partial class OrderGridView : UserControl
+    {
+        /// <summary>
+        /// Initializes a new instance of the OrderGridView class
+        /// </summary>
+        public OrderGridView()
+        {
+            // The designer turns AutoGenerateColumns off, so only the Order properties listed
+            // there are shown.
+            InitializeComponent();
+        }
+    }
+}
