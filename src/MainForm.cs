@@ -320,17 +320,17 @@ namespace SyreLor.OrderEntry
 
         private void stockToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            orderManager.ShowOrderForm(AdvancedOrderType.Single, SecurityType.Stock);
+            orderManager.ShowOrderForm(AdvancedOrderType.None, SecurityType.Stock);
         }
 
         private void optionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            orderManager.ShowOrderForm(AdvancedOrderType.Single, SecurityType.Option);
+            orderManager.ShowOrderForm(AdvancedOrderType.None, SecurityType.Option);
         }
 
         private void futuresToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            orderManager.ShowOrderForm(AdvancedOrderType.Single, SecurityType.Future);
+            orderManager.ShowOrderForm(AdvancedOrderType.None, SecurityType.Future);
         }
 
         private void multiTradeToolStripMenuItem_Click(object sender, EventArgs e)
@@ -340,7 +340,7 @@ namespace SyreLor.OrderEntry
 
         private void spreadsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            orderManager.ShowOrderForm(StrategyType.VerticalSpread);
+            orderManager.ShowOrderForm(StrategyType.Spread);
         }
 
         private void coveredCallsToolStripMenuItem_Click(object sender, EventArgs e)

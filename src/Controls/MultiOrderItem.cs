@@ -41,7 +41,7 @@ namespace SyreLor.OrderEntry.Controls
       Order order = this.Order;
       // A new order shows only its number, e.g. "Order #3"; any other status adds the id, e.g.
       // "Order #3 has been Placed - 1042".
-      if (order != null && order.Status != OrderStatus.New)
+      if (order != null && order.Status != OrderStatus.Pending)
       {
         sb.Append(" has been Placed - ");
         sb.Append(order.OrderID.ToString());
@@ -76,7 +76,7 @@ namespace SyreLor.OrderEntry.Controls
 
       // Dereferences order without a null check, so the Order property must be set before this
       // runs.
-      if (order.Status == OrderStatus.New)
+      if (order.Status == OrderStatus.Pending)
       {
         // Get new Quote binding
         if (order.Symbol != null)

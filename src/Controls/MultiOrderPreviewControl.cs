@@ -40,7 +40,7 @@ namespace SyreLor.OrderEntry.Controls
         }
 
         /// <summary>
-        /// Places every order still Uninitialized, in list order. Orders already placed are
+        /// Places every order still Pending, in list order. Orders already placed are
         /// skipped, so calling it again only retries the rest.
         /// </summary>
         public void PlaceAllOrders()
@@ -48,12 +48,12 @@ namespace SyreLor.OrderEntry.Controls
             Cursor.Current = Cursors.WaitCursor;
             foreach (Order order in orders)
             {
-                if (order.Status == OrderStatus.Uninitialized)
+                if (order.Status == OrderStatus.Pending)
                 {
                     if (!orderService.PlaceOrder(order))
                     {
                         MessageBox.Show(this, order.ErrorMessage, "Error");
-                        // The first failure stops the run, so later orders stay Uninitialized and
+                        // The first failure stops the run, so later orders stay Pending and
                         // are not sent after an error.
                         break;
                     }
@@ -68,7 +68,7 @@ namespace SyreLor.OrderEntry.Controls
             Order order = item.Order;
             // A row whose order was already placed does nothing when clicked again, so one order
             // is never sent twice.
-            if (order.Status == OrderStatus.Uninitialized)
+            if (order.Status == OrderStatus.Pending)
             {
                 if (!orderService.PlaceOrder(order))
                 {

@@ -58,14 +58,14 @@ namespace SyreLor.OrderEntry.Controls
             if (acceptButton.DialogResult == DialogResult.None)
             {
                 multiOrderPreviewControl.PlaceAllOrders();
-                // This re-checks after placing, so any order still at None keeps the button as
+                // This re-checks after placing, so any order still Pending keeps the button as
                 // Place All.
                 SetAcceptButton();
             }
         }
 
         /// <summary>
-        /// The button shows OK only when no order has status None, so an empty list shows Close.
+        /// The button shows OK only when no order is Pending, so an empty list shows Close.
         /// The orders field must already be set.
         /// </summary>
         private void SetAcceptButton()
@@ -75,7 +75,7 @@ namespace SyreLor.OrderEntry.Controls
             // If any order is not placed yet, set dialog result to none
             foreach (Order order in orders)
             {
-                if (order.Status == OrderStatus.None)
+                if (order.Status == OrderStatus.Pending)
                 {
                     result = DialogResult.None;
                     break;

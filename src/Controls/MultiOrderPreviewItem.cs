@@ -57,13 +57,13 @@ namespace SyreLor.OrderEntry.Controls
         }
 
         /// <summary>
-        /// An order whose Status is None has not been placed and can be placed; any other status,
+        /// An order whose Status is Pending has not been placed and can be placed; any other status,
         /// or no order at all, disables the button so it cannot be placed twice from this row.
         /// </summary>
         private void SetOrderButton()
         {
             Order order = Order;
-            if (order != null && order.Status == OrderStatus.None)
+            if (order != null && order.Status == OrderStatus.Pending)
             {
                 orderButton.Text = "Place Order #" + orderNumber.ToString() + " >>";
                 orderButton.Enabled = true;

@@ -65,23 +65,23 @@ namespace SyreLor.OrderEntry.GarneTo {
 
             orderDurationDictionary = new Dictionary<OrderDuration, String>(3);
             orderDurationDictionary.Add(OrderDuration.DayOrder, "DAY");
-            orderDurationDictionary.Add(OrderDuration.GoodTillCancelled, "GTC");
-            orderDurationDictionary.Add(OrderDuration.ExtendedHoursOrder, "EXT");
+            orderDurationDictionary.Add(OrderDuration.GoodUntilCanceled, "GTC");
+            orderDurationDictionary.Add(OrderDuration.ExtendedHours, "EXT");
 
             orderRouteDictionary = new Dictionary<OrderRoute, String>(8);
-            orderRouteDictionary.Add(OrderRoute.Arca, "ARCA");
-            orderRouteDictionary.Add(OrderRoute.Nbbo, "NBBO");
-            orderRouteDictionary.Add(OrderRoute.Cboe, "CBOE");
-            orderRouteDictionary.Add(OrderRoute.Amex, "AMEX");
-            orderRouteDictionary.Add(OrderRoute.Pse, "PSE");
-            orderRouteDictionary.Add(OrderRoute.Phlx, "PHLX");
-            orderRouteDictionary.Add(OrderRoute.Ise, "ISE");
-            orderRouteDictionary.Add(OrderRoute.Box, "BOX");
+            orderRouteDictionary.Add(OrderRoute.ARCA, "ARCA");
+            orderRouteDictionary.Add(OrderRoute.NBBO, "NBBO");
+            orderRouteDictionary.Add(OrderRoute.CBOE, "CBOE");
+            orderRouteDictionary.Add(OrderRoute.AMEX, "AMEX");
+            orderRouteDictionary.Add(OrderRoute.PSE, "PSE");
+            orderRouteDictionary.Add(OrderRoute.PHLX, "PHLX");
+            orderRouteDictionary.Add(OrderRoute.ISE, "ISE");
+            orderRouteDictionary.Add(OrderRoute.BOX, "BOX");
 
             orderStatusDictionary = new Dictionary<OrderStatus,String>(5);
             orderStatusDictionary.Add(OrderStatus.All, "ALL");
             orderStatusDictionary.Add(OrderStatus.Filled, "FILLED");
-            orderStatusDictionary.Add(OrderStatus.New, "OPEN");
+            orderStatusDictionary.Add(OrderStatus.Open, "OPEN");
             orderStatusDictionary.Add(OrderStatus.Cancelled, "CANCELLED");
             orderStatusDictionary.Add(OrderStatus.AllButCancelled, "ALLBUTCANCELLED");
 
@@ -112,7 +112,7 @@ namespace SyreLor.OrderEntry.GarneTo {
             securityTypeDictionary.Add(SecurityType.Option, "OPTION");
             securityTypeDictionary.Add(SecurityType.Combo, "COMBO");
             securityTypeDictionary.Add(SecurityType.Bond, "BOND");
-            securityTypeDictionary.Add(SecurityType.Futures, "FUTURES");
+            securityTypeDictionary.Add(SecurityType.Future, "FUTURES");
 
             // Both 5 and 13 map to Futures, so this table can only be used for reading. Writing
             // Futures back goes through the string table, never through an integer.
@@ -122,8 +122,8 @@ namespace SyreLor.OrderEntry.GarneTo {
             intToSecurityType.Add(2, SecurityType.Option);
             intToSecurityType.Add(3, SecurityType.Combo);
             intToSecurityType.Add(4, SecurityType.Bond);
-            intToSecurityType.Add(5, SecurityType.Futures);
-            intToSecurityType.Add(13, SecurityType.Futures);
+            intToSecurityType.Add(5, SecurityType.Future);
+            intToSecurityType.Add(13, SecurityType.Future);
 
             strategyTypeDictionary = new Dictionary<StrategyType, String>(8);
             strategyTypeDictionary.Add(StrategyType.Spread, "SPREAD");
@@ -224,8 +224,8 @@ namespace SyreLor.OrderEntry.GarneTo {
         }
 
         /// <summary>
-        /// An unrecognised status reads as New, which writes back as "OPEN", not as the text that
-        /// was read.
+        /// An unrecognised status reads as Pending, the unplaced state, which has no code to write
+        /// back.
         /// </summary>
         public static OrderStatus ToOrderStatus (String value) {
             foreach (KeyValuePair<OrderStatus, String> pair in orderStatusDictionary) {
@@ -233,7 +233,7 @@ namespace SyreLor.OrderEntry.GarneTo {
                     return pair.Key;
                 }
             }
-            return OrderStatus.New;
+            return OrderStatus.Pending;
         }
 
         /// <summary>

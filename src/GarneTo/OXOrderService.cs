@@ -81,9 +81,9 @@ namespace SyreLor.OrderEntry.GarneTo
 				}
 				else
 				{
-					// On rejection the order goes back to New with the service's message, so the
+					// On rejection the order goes back to Pending with the service's message, so the
 					// user can correct it and resubmit.
-					order.SetStatus(OrderStatus.New, orderReturnData.sError);
+					order.SetStatus(OrderStatus.Pending, orderReturnData.sError);
 					order.Update();
 				}
 			}
@@ -139,7 +139,7 @@ namespace SyreLor.OrderEntry.GarneTo
 				}
 				else
 				{
-					order.SetStatus(OrderStatus.New, orderReturnData.sError);
+					order.SetStatus(OrderStatus.Pending, orderReturnData.sError);
 					order.Update();
 				}
 			}

@@ -32,7 +32,7 @@ namespace SyreLor.OrderEntry.com.garneto.zenvaren.advancedorder {
         
         /// <remarks/>
         public AdvancedOrder() {
-            this.Url = global::SyreLor.OrderEntry.Properties.Settings.Default.OXLib_com_garneto_zenvaren_advancedorder_AdvancedOrder;
+            this.Url = global::SyreLor.OrderEntry.Properties.Settings.Default.AlsaNo_com_garneto_zenvaren_advancedorder_AdvancedOrder;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

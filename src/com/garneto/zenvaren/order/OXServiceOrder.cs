@@ -61,7 +61,7 @@ namespace SyreLor.OrderEntry.com.garneto.zenvaren.order {
         private bool useDefaultCredentialsSetExplicitly;
         
         public OXServiceOrder() {
-            this.Url = global::SyreLor.OrderEntry.Properties.Settings.Default.OXLib_com_garneto_zenvaren_order_OXServiceOrder;
+            this.Url = global::SyreLor.OrderEntry.Properties.Settings.Default.AlsaNo_com_garneto_zenvaren_order_OXServiceOrder;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
                 this.UseDefaultCredentials = true;
                 this.useDefaultCredentialsSetExplicitly = false;

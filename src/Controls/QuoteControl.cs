@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace SyreLor.OrderEntry.Controls
+{
+    public class QuoteControl : UserControl
+    {
+    }
+}

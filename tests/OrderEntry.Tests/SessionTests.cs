@@ -1,0 +1,48 @@
+using System.Windows.Forms;
+using SyreLor.OrderEntry.com.garneto.zenvaren.order;
+using Xunit;
+
+namespace SyreLor.OrderEntry.Tests
+{
+    [Collection("Broker")]
+    public class SessionTests
+    {
+        [Fact]
+        public void LoginStartsASessionOnlyWithTheRightPassword()
+        {
+            Session failed = User.LogIn("demo", "wrong");
+            Assert.False(failed.IsValid);
+            Assert.Equal("Invalid Login", failed.ErrorMessage);
+            Assert.False(User.Services.SessionManager.IsSessionValid);
+
+            Session session = User.LogIn("demo", "demo123");
+            Assert.True(session.IsValid);
+            Assert.Equal("Dana", session.FirstName);
+            Assert.Equal("Miller", session.LastName);
+            Assert.True(User.Services.SessionManager.IsSessionValid);
+        }
+
+        [Fact]
+        public void LogoutClosesTheSessionAtTheBrokerBeforeItReturns()
+        {
+            User.LogInDemo();
+            string sessionID = ((GarneTo.OXSessionService)User.Services.SessionService).Session.SessionID;
+            Session ended = null;
+            SessionEventHandler handler = (sender, e) => ended = e.Session;
+            User.Services.SessionManager.SessionEnded += handler;
+            try
+            {
+                User.Services.SessionManager.EndSession();
+            }
+            finally
+            {
+                User.Services.SessionManager.SessionEnded -= handler;
+            }
+
+            Assert.Equal(SessionStatus.Closed, ended.Status);
+            Assert.False(User.Services.SessionManager.IsSessionValid);
+            utGenericQuoteData quote = GarneTo.OXService.Instance.ServiceOrder.GetGenericQuote(sessionID, "IBM", "", "");
+            Assert.Equal("Invalid Session", quote.sError);
+        }
+    }
+}
