@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace SyreLor.OrderEntry
@@ -14,9 +16,12 @@ namespace SyreLor.OrderEntry
         public AboutForm()
         {
             InitializeComponent();
-            Text = "About " + Application.ProductName;
-            nameLabel.Text = Application.ProductName;
-            versionLabel.Text = "Version " + Application.ProductVersion;
+            Assembly assembly = typeof(AboutForm).Assembly;
+            string product = ((AssemblyProductAttribute)Attribute.GetCustomAttribute(
+                assembly, typeof(AssemblyProductAttribute))).Product;
+            Text = "About " + product;
+            nameLabel.Text = product;
+            versionLabel.Text = "Version " + assembly.GetName().Version;
         }
 
         private void InitializeComponent()

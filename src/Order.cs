@@ -975,23 +975,23 @@ namespace SyreLor.OrderEntry
 		public static Order CreateCloseOrder( Position position )
 		{
 			Order order = new Order( position );
-			// A positive position quantity selects BuyToClose or BuyToCover and a non-positive one
-			// selects SellToClose or Sell. The constructor has already made the quantity
+			// A long position (positive quantity) is closed by SellToClose or Sell and a short one
+			// by BuyToClose or BuyToCover. The constructor has already made the quantity
 			// non-negative.
 			if ( position.Quantity > 0 ) {
-				if ( order.securityType == SecurityType.Option ) {
-					order.action = OrderAction.BuyToClose;
-				}
-				else {
-					order.action = OrderAction.BuyToCover;
-				}
-			}
-			else {
 				if ( order.securityType == SecurityType.Option ) {
 					order.action = OrderAction.SellToClose;
 				}
 				else {
 					order.action = OrderAction.Sell;
+				}
+			}
+			else {
+				if ( order.securityType == SecurityType.Option ) {
+					order.action = OrderAction.BuyToClose;
+				}
+				else {
+					order.action = OrderAction.BuyToCover;
 				}
 			}
 			return order;

@@ -120,6 +120,7 @@ namespace SyreLor.OrderEntry.Controls
       // 
       // limitControl
       // 
+      this.limitControl.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.orderBindingSource, "LimitPrice", true));
       this.limitControl.DecimalPlaces = 2;
       this.limitControl.Increment = new decimal(new int[] {
             1,

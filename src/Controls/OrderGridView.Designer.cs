@@ -116,7 +116,7 @@ namespace SyreLor.OrderEntry.Controls
             // 
             // symbolDescriptionDataGridViewTextBoxColumn
             // 
-            this.symbolDescriptionDataGridViewTextBoxColumn.DataPropertyName = "SymbolDescription";
+            this.symbolDescriptionDataGridViewTextBoxColumn.DataPropertyName = "Description";
             this.symbolDescriptionDataGridViewTextBoxColumn.HeaderText = "Description";
             this.symbolDescriptionDataGridViewTextBoxColumn.Name = "symbolDescriptionDataGridViewTextBoxColumn";
             this.symbolDescriptionDataGridViewTextBoxColumn.ReadOnly = true;

@@ -507,6 +507,7 @@ namespace SyreLor.OrderEntry.GarneTo
 					{
 						order = new Order();
 						dictionary.Add(orderID, order);
+						UpdateOrder(order, data);
 						FullUpdate(order, data);
 					}
 				}
@@ -514,14 +515,14 @@ namespace SyreLor.OrderEntry.GarneTo
 		}
 
 		/// <summary>
-		/// The executed quantity is taken from Quantity, not CumQty as UpdateOrder uses.
+		/// The executed quantity is taken from CumQty, as UpdateOrder does.
 		/// </summary>
 		private void QuickUpdate(Order order, CServOrder data)
 		{
 			if (order != null && data != null)
 			{
 				order.SetStatus(OXConvert.ToOrderStatus(data.OrderStatus), null);
-				order.SetExecutedPrice(Convert.ToDouble(data.ExecPrice), Convert.ToDouble(data.Quantity));
+				order.SetExecutedPrice(Convert.ToDouble(data.ExecPrice), Convert.ToDouble(data.CumQty));
 				order.Update();
 			}
 		}
@@ -539,7 +540,7 @@ namespace SyreLor.OrderEntry.GarneTo
 				order.SetStatus(OXConvert.ToOrderStatus(data.OrderStatus), null);
 				order.SetSymbol(data.Symbol, data.SymbolDescr, OXConvert.ToSecurityType(data.SecurityType));
 				order.SetOption(data.OptionRoot, data.optionmultiplier, data.PutOrCall, strikePrice, data.ExpMonth, data.ExpYear);
-				order.SetExecutedPrice(Convert.ToDouble(data.ExecPrice), Convert.ToDouble(data.Quantity));
+				order.SetExecutedPrice(Convert.ToDouble(data.ExecPrice), Convert.ToDouble(data.CumQty));
 				order.Update();
 			}
 		}

@@ -117,6 +117,13 @@ namespace SyreLor.OrderEntry.Tests
             timer.Start();
         }
 
+        /// <summary>A private field of a window, such as one of its menu items.</summary>
+        public static T Get<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field,
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(owner);
+        }
+
         /// <summary>A control of the form or its children, by name.</summary>
         public static T Find<T>(Control parent, string name) where T : Control
         {

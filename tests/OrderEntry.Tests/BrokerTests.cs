@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+using SyreLor.OrderEntry.com.garneto.zenvaren.account;
+using SyreLor.OrderEntry.GarneTo;
+using Xunit;
+
+namespace SyreLor.OrderEntry.Tests
+{
+    [Collection("Broker")]
+    public class BrokerTests
+    {
+        private static Order StockOrder(string symbol, double quantity)
+        {
+            Order order = new Order();
+            order.SecurityType = SecurityType.Stock;
+            order.InputSymbol = symbol;
+            order.Quantity = quantity;
+            order.OrderType = OrderType.Limit;
+            order.LimitPrice = 120.5;
+            return order;
+        }
+
+        [Fact]
+        public void PlacedOrderComesBackInTheOrderStatusReply()
+        {
+            User.LogInDemo();
+            Order order = StockOrder("ibm", 10);
+
+            Assert.True(User.Services.OrderService.PlaceOrder(order));
+            Assert.Equal(OrderStatus.Open, order.Status);
+            Assert.True(order.OrderID > 0);
+
+            string sessionID = OXService.Instance.SessionService.Session.SessionID;
+            CServOrder[] reply = OXService.Instance.AccountService.GetCustOrderStatus(sessionID, "OPEN", "STOCK", 7, null, null);
+            CServOrder row = System.Array.Find(reply, r => r.OrderID == order.OrderID);
+            Assert.Equal("IBM", row.Symbol);
+            Assert.Equal("BUY", row.Action);
+            Assert.Equal(10m, row.Quantity);
+            Assert.Equal("LIMIT", row.OrderType);
+            Assert.Equal(120.5m, row.LimitPrice);
+            Assert.Contains(order, User.Services.OrderService.GetOrders());
+        }
+
+        [Fact]
+        public void RefusedOrderStaysEditableWithTheBrokersReason()
+        {
+            User.LogInDemo();
+            Order unknown = StockOrder("NOSUCH", 10);
+            Order empty = StockOrder("IBM", 0);
+
+            Assert.False(User.Services.OrderService.PlaceOrder(unknown));
+            Assert.False(User.Services.OrderService.PlaceOrder(empty));
+
+            Assert.Equal(OrderStatus.Pending, unknown.Status);
+            Assert.Equal("Unknown symbol: NOSUCH", unknown.ErrorMessage);
+            Assert.Equal("Quantity must be greater than zero", empty.ErrorMessage);
+            empty.Quantity = 5;
+            Assert.True(User.Services.OrderService.PlaceOrder(empty));
+        }
+    }
+}
