@@ -33,6 +33,8 @@ namespace SyreLor.OrderEntry.Controls
             this.bindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.orderDataGridView = new SyreLor.OrderEntry.Controls.CoreDataGridView();
+            this.orderIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.statusDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.actionDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.quantityDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.symbolDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -74,6 +76,8 @@ namespace SyreLor.OrderEntry.Controls
             this.orderDataGridView.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
             this.orderDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.orderDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.orderIDDataGridViewTextBoxColumn,
+            this.statusDataGridViewTextBoxColumn,
             this.actionDataGridViewTextBoxColumn,
             this.quantityDataGridViewTextBoxColumn,
             this.symbolDataGridViewTextBoxColumn1,
@@ -92,6 +96,20 @@ namespace SyreLor.OrderEntry.Controls
             this.orderDataGridView.RowHeadersVisible = false;
             this.orderDataGridView.Size = new System.Drawing.Size(637, 219);
             this.orderDataGridView.TabIndex = 3;
+            // 
+            // orderIDDataGridViewTextBoxColumn
+            // 
+            this.orderIDDataGridViewTextBoxColumn.DataPropertyName = "OrderID";
+            this.orderIDDataGridViewTextBoxColumn.HeaderText = "Order ID";
+            this.orderIDDataGridViewTextBoxColumn.Name = "orderIDDataGridViewTextBoxColumn";
+            this.orderIDDataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // statusDataGridViewTextBoxColumn
+            // 
+            this.statusDataGridViewTextBoxColumn.DataPropertyName = "Status";
+            this.statusDataGridViewTextBoxColumn.HeaderText = "Status";
+            this.statusDataGridViewTextBoxColumn.Name = "statusDataGridViewTextBoxColumn";
+            this.statusDataGridViewTextBoxColumn.ReadOnly = true;
             // 
             // actionDataGridViewTextBoxColumn
             // 
@@ -123,7 +141,7 @@ namespace SyreLor.OrderEntry.Controls
             // 
             // orderTypeDataGridViewTextBoxColumn
             // 
-            this.orderTypeDataGridViewTextBoxColumn.DataPropertyName = "OrderType";
+            this.orderTypeDataGridViewTextBoxColumn.DataPropertyName = "OrderTypeDescription";
             this.orderTypeDataGridViewTextBoxColumn.HeaderText = "Price";
             this.orderTypeDataGridViewTextBoxColumn.Name = "orderTypeDataGridViewTextBoxColumn";
             this.orderTypeDataGridViewTextBoxColumn.ReadOnly = true;
@@ -167,6 +185,8 @@ namespace SyreLor.OrderEntry.Controls
         private System.Windows.Forms.BindingSource bindingSource;
         private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
         private CoreDataGridView orderDataGridView;
+        private System.Windows.Forms.DataGridViewTextBoxColumn orderIDDataGridViewTextBoxColumn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn statusDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn actionDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn quantityDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn symbolDataGridViewTextBoxColumn1;

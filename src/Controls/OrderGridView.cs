@@ -16,5 +16,14 @@ namespace SyreLor.OrderEntry.Controls
             // there are shown.
             InitializeComponent();
         }
+
+        /// <summary>
+        /// Gets or sets the orders shown, such as an OrderList.
+        /// </summary>
+        public object DataSource
+        {
+            get { return bindingSource.DataSource; }
+            set { bindingSource.DataSource = value; }
+        }
     }
 }

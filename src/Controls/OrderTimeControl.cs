@@ -60,8 +60,10 @@ namespace SyreLor.OrderEntry.Controls {
                 return dateTimePicker.Value;
             }
             set {
-                // The picker raises ValueChanged only when the value really changes.
-                dateTimePicker.Value = value;
+                // Only the time of day is kept, on today's date, so any DateTime (an order's unset
+                // DateTime.MinValue too) fits the picker's range. The picker raises ValueChanged
+                // only when the value really changes.
+                dateTimePicker.Value = DateTime.Today.Add(value.TimeOfDay);
             }
         }
 

@@ -294,7 +294,9 @@ namespace BrokerServer
             end = today.AddDays(1);
             switch (code)
             {
-                case 0: // day
+                // 0 is what the client sends for its All range (OXConvert writes ranges it has no
+                // code for as 0), so it sets no date limit.
+                case 0: start = DateTime.MinValue; end = DateTime.MaxValue; break;
                 case 7: start = today; break; // today
                 case 1: start = today.AddDays(-7); break; // week
                 case 2: start = today.AddMonths(-1); break; // month
