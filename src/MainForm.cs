@@ -39,6 +39,17 @@ namespace SyreLor.OrderEntry
             InitializeService();
             stockToolStripMenuItem.Tag = SecurityType.Stock;
             optionsToolStripMenuItem.Tag = SecurityType.Option;
+            // The MDI client area covers the form, so drops onto the main window land on it; it
+            // hands them on to this form's handlers.
+            foreach (Control control in Controls)
+            {
+                if (control is MdiClient)
+                {
+                    control.AllowDrop = true;
+                    control.DragEnter += delegate(object sender, DragEventArgs e) { OnDragEnter(e); };
+                    control.DragDrop += delegate(object sender, DragEventArgs e) { OnDragDrop(e); };
+                }
+            }
         }
 
         /// <summary>

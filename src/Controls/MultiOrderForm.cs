@@ -91,12 +91,12 @@ namespace SyreLor.OrderEntry.Controls
         }
 
         /// <summary>
-        /// Validates the focused field before the dialog closes, so a value still being typed
-        /// reaches its order.
+        /// Moving the focus to the button validates the field that had it, so a value still being
+        /// typed reaches its order also when OK is pressed with Enter.
         /// </summary>
         private void acceptButton_Click(object sender, EventArgs e)
         {
-            this.Validate();
+            this.acceptButton.Focus();
         }
 
         private void InitializeComponent()

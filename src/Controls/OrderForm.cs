@@ -49,12 +49,12 @@ namespace SyreLor.OrderEntry.Controls
 		}
 
 		/// <summary>
-		/// Validates the focused editor before the dialog closes, so a price or quantity still
-		/// being typed reaches the order.
+		/// Moving the focus to the button validates the editor that had it, so a price or
+		/// quantity still being typed reaches the order also when OK is pressed with Enter.
 		/// </summary>
 		private void acceptButton_Click( object sender, EventArgs e )
 		{
-			this.Validate();
+			this.acceptButton.Focus();
 		}
 
 		private void InitializeComponent()
