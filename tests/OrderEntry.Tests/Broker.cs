@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using SyreLor.OrderEntry.GarneTo;
@@ -48,12 +49,93 @@ namespace SyreLor.OrderEntry.Tests
     {
     }
 
-    /// <summary>What the tests do as a user would, with the program's message loop running.</summary>
+    /// <summary>
+    /// What the tests do as a user would. Windows live on one UI thread with its message loop, as
+    /// in the program; Run executes a test's steps there.
+    /// </summary>
     public static class User
     {
+        private static Control marshal;
+        private static MainForm mainWindow;
+        private static Exception dialogError;
+
         public static ServiceManager Services
         {
             get { return ServiceManager.Instance; }
+        }
+
+        /// <summary>Runs the action on the UI thread and rethrows what it throws.</summary>
+        public static void Run(Action action)
+        {
+            if (marshal == null)
+            {
+                ManualResetEvent ready = new ManualResetEvent(false);
+                Thread thread = new Thread(() =>
+                {
+                    marshal = new Control();
+                    marshal.CreateControl();
+                    IntPtr handle = marshal.Handle;
+                    SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                    ready.Set();
+                    Application.Run();
+                });
+                thread.IsBackground = true;
+                thread.SetApartmentState(ApartmentState.STA);
+                thread.Start();
+                ready.WaitOne();
+            }
+            Exception error = null;
+            marshal.Invoke((MethodInvoker)delegate
+            {
+                // A dialog left open by a failed step would block the test: after a minute every
+                // modal dialog is closed.
+                System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer();
+                watchdog.Interval = 60000;
+                watchdog.Tick += (sender, e) =>
+                {
+                    dialogError = dialogError ?? new TimeoutException("a dialog stayed open");
+                    foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
+                    {
+                        if (((Form)form).Modal) ((Form)form).Close();
+                    }
+                };
+                watchdog.Start();
+                try
+                {
+                    action();
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+                watchdog.Dispose();
+            });
+            error = error ?? dialogError;
+            dialogError = null;
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
+
+        /// <summary>
+        /// The program's main window, started once (the login it offers is cancelled) and shared
+        /// by the tests, as owner of the dialogs. Call on the UI thread.
+        /// </summary>
+        public static MainForm MainWindow
+        {
+            get
+            {
+                if (mainWindow == null)
+                {
+                    mainWindow = new MainForm();
+                    OnDialog<LoginForm>(login => login.Close());
+                    mainWindow.Show();
+                    ToolStripStatusLabel status = Get<ToolStripStatusLabel>(mainWindow, "mainStatusLabel");
+                    WaitFor(() => status.Text == "Ready.", "the main window");
+                }
+                return mainWindow;
+            }
         }
 
         /// <summary>Runs the message loop until the condition holds; fails after 20 seconds.</summary>
@@ -72,17 +154,20 @@ namespace SyreLor.OrderEntry.Tests
         public static Session LogIn(string userName, string password)
         {
             Session session = null;
-            SessionEventHandler handler = (sender, e) => session = e.Session;
-            Services.SessionManager.SessionStarted += handler;
-            try
+            Run(() =>
             {
-                Services.SessionManager.StartSession(userName, password);
-                WaitFor(() => session != null, "the login answer");
-            }
-            finally
-            {
-                Services.SessionManager.SessionStarted -= handler;
-            }
+                SessionEventHandler handler = (sender, e) => session = e.Session;
+                Services.SessionManager.SessionStarted += handler;
+                try
+                {
+                    Services.SessionManager.StartSession(userName, password);
+                    WaitFor(() => session != null, "the login answer");
+                }
+                finally
+                {
+                    Services.SessionManager.SessionStarted -= handler;
+                }
+            });
             return session;
         }
 
@@ -94,10 +179,25 @@ namespace SyreLor.OrderEntry.Tests
             }
         }
 
+        public static void LogOut()
+        {
+            if (Services.SessionManager.IsSessionValid)
+            {
+                Run(() => Services.SessionManager.EndSession());
+            }
+        }
+
         /// <summary>
-        /// Acts on the next modal dialog of type T once it is shown, from inside its message loop.
+        /// Acts on the next dialog of type T once it is shown, from inside its message loop. A
+        /// failure closes the dialog and is rethrown by Run.
         /// </summary>
         public static void OnDialog<T>(Action<T> act) where T : Form
+        {
+            OnDialog<T>(form => true, act);
+        }
+
+        /// <summary>Acts on the next dialog of type T that matches.</summary>
+        public static void OnDialog<T>(Func<T, bool> match, Action<T> act) where T : Form
         {
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 50;
@@ -105,11 +205,19 @@ namespace SyreLor.OrderEntry.Tests
             {
                 foreach (Form form in Application.OpenForms)
                 {
-                    if (form is T && form.Visible)
+                    if (form is T && form.Visible && match((T)form))
                     {
                         timer.Stop();
                         timer.Dispose();
-                        act((T)form);
+                        try
+                        {
+                            act((T)form);
+                        }
+                        catch (Exception error)
+                        {
+                            dialogError = error;
+                            form.Close();
+                        }
                         return;
                     }
                 }

@@ -55,6 +55,18 @@ namespace SyreLor.OrderEntry.Tests
             Assert.Equal("Quantity must be greater than zero", empty.ErrorMessage);
             empty.Quantity = 5;
             Assert.True(User.Services.OrderService.PlaceOrder(empty));
+
+            // An advanced order goes to the broker operation of its kind, which checks its trigger.
+            Order trailing = StockOrder("IBM", 5);
+            trailing.AdvancedOrderType = AdvancedOrderType.TrailingStop;
+            Order contingent = StockOrder("IBM", 5);
+            contingent.AdvancedOrderType = AdvancedOrderType.Contingent;
+            contingent.ContingentSymbol = "NOSUCH";
+            contingent.ContingentPrice = 100;
+            Assert.False(User.Services.OrderService.PlaceOrder(trailing));
+            Assert.False(User.Services.OrderService.PlaceOrder(contingent));
+            Assert.Equal("A trail amount is required", trailing.ErrorMessage);
+            Assert.Equal("Unknown symbol: NOSUCH", contingent.ErrorMessage);
         }
     }
 }

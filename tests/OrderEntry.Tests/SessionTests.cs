@@ -1,4 +1,3 @@
-using System.Windows.Forms;
 using SyreLor.OrderEntry.com.garneto.zenvaren.order;
 using Xunit;
 
@@ -10,6 +9,7 @@ namespace SyreLor.OrderEntry.Tests
         [Fact]
         public void LoginStartsASessionOnlyWithTheRightPassword()
         {
+            User.LogOut();
             Session failed = User.LogIn("demo", "wrong");
             Assert.False(failed.IsValid);
             Assert.Equal("Invalid Login", failed.ErrorMessage);
@@ -26,18 +26,15 @@ namespace SyreLor.OrderEntry.Tests
         public void LogoutClosesTheSessionAtTheBrokerBeforeItReturns()
         {
             User.LogInDemo();
-            string sessionID = ((GarneTo.OXSessionService)User.Services.SessionService).Session.SessionID;
+            string sessionID = GarneTo.OXService.Instance.SessionService.Session.SessionID;
             Session ended = null;
-            SessionEventHandler handler = (sender, e) => ended = e.Session;
-            User.Services.SessionManager.SessionEnded += handler;
-            try
+            User.Run(() =>
             {
+                SessionEventHandler handler = (sender, e) => ended = e.Session;
+                User.Services.SessionManager.SessionEnded += handler;
                 User.Services.SessionManager.EndSession();
-            }
-            finally
-            {
                 User.Services.SessionManager.SessionEnded -= handler;
-            }
+            });
 
             Assert.Equal(SessionStatus.Closed, ended.Status);
             Assert.False(User.Services.SessionManager.IsSessionValid);
