@@ -29,6 +29,11 @@ namespace SyreLor.OrderEntry.Controls {
       get { return "Option Order Form"; }
     }
 
+    /// <summary>The security type of the orders this ticket edits.</summary>
+    protected virtual SecurityType TicketSecurityType {
+      get { return SecurityType.Option; }
+    }
+
     #endregion
 
     #region Methods
@@ -36,12 +41,13 @@ namespace SyreLor.OrderEntry.Controls {
     #region - Event Raisers -
 
     /// <summary>
-    /// Forces the order to an option, shares the same order object with all three child controls,
-    /// then shows the tab whose type matches. If no tab matches, the current selection stays.
+    /// Forces the order to the ticket's security type, shares the same order object with all three
+    /// child controls, then shows the tab whose type matches. If no tab matches, the current
+    /// selection stays.
     /// </summary>
     protected override void OnOrderChanged(EventArgs e) {
       Order order = Order;
-      order.SecurityType = SecurityType.Option;
+      order.SecurityType = TicketSecurityType;
       primaryOrderControl.Order = order;
       trailingStopOrderControl.Order = order;
       contingentOrderControl.Order = order;
