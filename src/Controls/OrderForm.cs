@@ -11,7 +11,7 @@ namespace SyreLor.OrderEntry.Controls
 	/// </summary>
 	public class OrderForm : Form, IOrderControl
 	{
-		private Button acceptButton;
+		protected Button acceptButton;
 		private Button cancelButton;
 		private OrderControl orderControl;
 		private Order order;
@@ -35,7 +35,7 @@ namespace SyreLor.OrderEntry.Controls
 						orderControl.Dispose();
 						orderControl = null;
 					}
-					orderControl = OrderControlFactory.GetOrderControl( order );
+					orderControl = CreateOrderControl( order );
 					orderControl.Location = new Point( this.Padding.Left, this.Padding.Top );
 					this.Controls.Add( orderControl );
 					Size c = orderControl.Size;
@@ -43,9 +43,20 @@ namespace SyreLor.OrderEntry.Controls
 								   + this.Padding.Bottom * 2 );
 					c.Width += ( this.Padding.Left + this.Padding.Right );
 					ClientSize = c;
-					this.Text = orderControl.Text;
+					this.Text = TitleOf( orderControl );
 				}
 			}
+		}
+
+		/// <summary>The control that shows the order: here its editor.</summary>
+		protected virtual OrderControl CreateOrderControl( Order order )
+		{
+			return OrderControlFactory.GetOrderControl( order );
+		}
+
+		protected virtual string TitleOf( OrderControl control )
+		{
+			return control.Text;
 		}
 
 		/// <summary>

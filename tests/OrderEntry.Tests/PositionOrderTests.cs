@@ -34,7 +34,6 @@ namespace SyreLor.OrderEntry.Tests
                     User.Find<Button>(form, "addButton").PerformClick();
                     List<MultiOrderItem> rows = User.Get<List<MultiOrderItem>>(form, "itemList");
                     Assert.Equal(3, rows.Count);
-                    rows[2].OrderNumber.ToString();
                     User.Find<Button>(rows[1], "removeButton").PerformClick();
                     Assert.Equal(2, form.Orders.Count);
 
@@ -153,7 +152,8 @@ namespace SyreLor.OrderEntry.Tests
                         preview.Close();
                     });
                     // The drop lands on the MDI area of the main window.
-                    Control mdiArea = Array.Find(new List<Control>(EnumerateControls(main)).ToArray(), c => c is MdiClient);
+                    Control mdiArea = null;
+                    foreach (Control control in main.Controls) if (control is MdiClient) mdiArea = control;
                     MethodInfo onDragDrop = typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic);
                     onDragDrop.Invoke(mdiArea, new object[] { new DragEventArgs(data, 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy) });
                     User.WaitFor(() => previewed != null, "the preview");
@@ -161,14 +161,6 @@ namespace SyreLor.OrderEntry.Tests
             });
             Assert.True(User.Services.SessionManager.IsSessionValid);
             Assert.Equal(new[] { "Buy 100 IBM", "SellShort 50 MSFT" }, previewed);
-        }
-
-        private static IEnumerable<Control> EnumerateControls(Control parent)
-        {
-            foreach (Control control in parent.Controls)
-            {
-                yield return control;
-            }
         }
     }
 }
