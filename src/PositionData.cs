@@ -73,8 +73,8 @@ namespace SyreLor.OrderEntry
 
         /// <summary>
         /// Maps a Position into the fixed, packed, ANSI layout. Symbols go through the reverse
-        /// alias lookup, and order type, action and security type are reset to None or 0 because a
-        /// position carries no order.
+        /// alias lookup, order type and action are reset to None because a position carries no
+        /// order, and the security type becomes its instrument type code.
         /// </summary>
         public PositionData(Position position)
         {
@@ -93,7 +93,9 @@ namespace SyreLor.OrderEntry
             underlyingSymbol = symbolManager.GetReverseAlias(position.UnderlyingSymbol);
             orderType = OrderType.None;
             action = OrderAction.None;
-            type = 0;
+            type = (UInt16)(position.SecurityType == SecurityType.Option ? InstrumentType.T_STK_OPT
+                : position.SecurityType == SecurityType.Future ? InstrumentType.T_FUT
+                : position.SecurityType == SecurityType.Bond ? InstrumentType.T_BOND : InstrumentType.T_STK);
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace SyreLor.OrderEntry.Controls
 	public class OrderForm : Form, IOrderControl
 	{
 		protected Button acceptButton;
-		private Button cancelButton;
+		protected Button cancelButton;
 		private OrderControl orderControl;
 		private Order order;
 

@@ -39,9 +39,10 @@ namespace SyreLor.OrderEntry.Controls
 			// 
 			this.changeButton.Anchor = ( (AnchorStyles)( ( AnchorStyles.Bottom | AnchorStyles.Left ) ) );
 			this.changeButton.DialogResult = System.Windows.Forms.DialogResult.Retry;
-			this.changeButton.Location = new System.Drawing.Point( 72, 144 );
+			// Beside Cancel, which mono has already scaled by the time this runs.
+			this.changeButton.Location = new System.Drawing.Point( this.cancelButton.Right + 6, this.cancelButton.Top );
 			this.changeButton.Name = "changeButton";
-			this.changeButton.Size = new System.Drawing.Size( 75, 23 );
+			this.changeButton.Size = new System.Drawing.Size( this.cancelButton.Width * 5 / 4, this.cancelButton.Height );
 			this.changeButton.TabIndex = 3;
 			this.changeButton.Text = "<< Change";
 			this.changeButton.UseVisualStyleBackColor = true;

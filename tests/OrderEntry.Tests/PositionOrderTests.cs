@@ -123,16 +123,16 @@ namespace SyreLor.OrderEntry.Tests
                 using (Form host = new Form())
                 {
                     DataGridView grid = User.Get<DataGridView>(OpenPositions(host), "dataGridView");
-                    // The data that dragging the first two rows carries (AccountPositionsControl.BeginDrag).
+                    // The data that dragging the first three rows carries (AccountPositionsControl.BeginDrag).
                     StrategyData strategy = default(StrategyData);
                     strategy.groups = new GroupData[StrategyData.MaxGroups];
                     strategy.groups[0].positions = new PositionData[GroupData.MaxPositions];
-                    for (int i = 0; i < 2; i++)
+                    for (int i = 0; i < 3; i++)
                     {
                         strategy.groups[0].positions[strategy.groups[0].count++] = new PositionData((Position)grid.Rows[i].DataBoundItem);
                     }
                     strategy.count = 1;
-                    DataObject data = new DataObject("IBM,MSFT");
+                    DataObject data = new DataObject("IBM,MSFT,.IBMAX");
                     data.SetData(AspenDataFormats.Strategy, false, strategy);
 
                     User.Services.SessionManager.EndSession();
@@ -160,7 +160,7 @@ namespace SyreLor.OrderEntry.Tests
                 }
             });
             Assert.True(User.Services.SessionManager.IsSessionValid);
-            Assert.Equal(new[] { "Buy 100 IBM", "SellShort 50 MSFT" }, previewed);
+            Assert.Equal(new[] { "Buy 100 IBM", "SellShort 50 MSFT", "BuyToOpen 2 .IBMAX" }, previewed);
         }
     }
 }
