@@ -59,9 +59,6 @@ namespace SyreLor.OrderEntry.Controls
             }
         }
 
-        /// <summary>
-        /// Shows the quote, found or not; a quote not found shows its error as its description.
-        /// </summary>
         private void symbolTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
@@ -70,6 +67,9 @@ namespace SyreLor.OrderEntry.Controls
             }
         }
 
+        /// <summary>
+        /// Shows the quote, found or not; a quote not found shows its error as its description.
+        /// </summary>
         private void quoteManager_GetQuoteCompleted(object sender, QuoteEventArgs e)
         {
             Quote quote = e.Quote;
