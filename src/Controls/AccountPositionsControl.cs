@@ -387,6 +387,8 @@ namespace SyreLor.OrderEntry.Controls
         {
             if (dragging && e.Button == MouseButtons.Left && !dragRect.Contains(e.X, e.Y))
             {
+                // The drag loop takes the mouse-up, so the flag is cleared here.
+                dragging = false;
                 BeginDrag();
             }
         }

@@ -10,6 +10,11 @@ namespace SyreLor.OrderEntry.Controls
 			{
 				components.Dispose();
 			}
+			// Unhooks the legs' list, which outlives this control with its order.
+			if (disposing)
+			{
+				Orders = null;
+			}
 			base.Dispose(disposing);
 		}
 

@@ -91,10 +91,14 @@ namespace SyreLor.OrderEntry.Controls
 		private void bindingList_ListChanged(object sender, ListChangedEventArgs e)
 		{
 			if( bindingList != null ) {
-			    // Rows and legs pair by index; extra rows or extra legs are left untouched.
+			    // Rows and legs pair by index; extra legs are left untouched.
 			    for( int i = 0; i < itemList.Count && i < bindingList.Count; i++ ) {
      				itemList[i].Order = bindingList[i];
      		    }
+			}
+			// A row without a leg is hidden, so it shows no leg of an earlier order.
+			for( int i = 0; i < itemList.Count; i++ ) {
+				itemList[i].Visible = bindingList != null && i < bindingList.Count;
 			}
 		}
 	}

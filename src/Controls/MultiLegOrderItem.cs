@@ -320,6 +320,8 @@ namespace SyreLor.OrderEntry.Controls {
 		#endregion
 
 		private Quote quote;
+		// Counts the lookups; only the reply to the latest one is taken.
+		private int quoteRequest;
 
 		protected override void OnOrderChanged(EventArgs e) {
 			Order order = Order;
@@ -366,7 +368,8 @@ namespace SyreLor.OrderEntry.Controls {
 
 		/// <summary>
 		/// Releases the reference held on the previous quote and hides the quote panel before
-		/// asking for a new one, so stale prices are never shown while the lookup runs.
+		/// asking for a new one, so stale prices are never shown while the lookup runs. A reply to
+		/// an earlier lookup, or one that arrives after Dispose, is dropped.
 		/// </summary>
 		private void GetQuote() {
 			if (quote != null) {
@@ -379,13 +382,18 @@ namespace SyreLor.OrderEntry.Controls {
 
 			// An empty symbol still passes this check and is sent to the quote manager.
 			if (symbolTextBox.Text != null) {
-				quoteManager.GetQuoteAsync(symbolTextBox.Text, new EventHandler<QuoteEventArgs>(quoteManager_GetQuoteCompleted));
+				int request = ++quoteRequest;
+				quoteManager.GetQuoteAsync(symbolTextBox.Text, delegate(object sender, QuoteEventArgs e) {
+					if (request == quoteRequest && !IsDisposed) {
+						quoteManager_GetQuoteCompleted(sender, e);
+					}
+				});
 			}
 		}
 
 		/// <summary>
-		/// Every completed lookup is kept and referenced, found or not, so GetQuote and Dispose can
-		/// release it later; only a found quote is bound and shown.
+		/// The latest completed lookup is kept and referenced, found or not, so GetQuote and Dispose
+		/// can release it later; only a found quote is bound and shown.
 		/// </summary>
 		private void quoteManager_GetQuoteCompleted(object sender, QuoteEventArgs e) {
 			quote = e.Quote;

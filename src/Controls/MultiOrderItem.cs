@@ -7,6 +7,8 @@ namespace SyreLor.OrderEntry.Controls
   {
     private QuoteManager quoteManager;
     private Quote quote;
+    // Counts the lookups; only the reply to the latest one is taken.
+    private int quoteRequest;
     private int orderNumber;
     
     /// <summary>
@@ -63,7 +65,8 @@ namespace SyreLor.OrderEntry.Controls
       // Update the order label
       this.SetOrderLabel();
  
-      // Reset the quote indicator
+      // Reset the quote indicator; a reply still pending for the previous lookup is dropped
+      this.quoteRequest++;
       if(this.quote != null)
       {
         this.quote.RemoveReference(this);
@@ -81,8 +84,7 @@ namespace SyreLor.OrderEntry.Controls
         // Get new Quote binding
         if (order.Symbol != null)
         {
-          this.quoteManager.GetQuoteAsync(order.Symbol,
-            new EventHandler<QuoteEventArgs>(this.quoteManager_GetQuoteCompleted));
+          this.GetQuoteAsync(order.Symbol);
         }
 
         // Set to maximum height
@@ -105,7 +107,8 @@ namespace SyreLor.OrderEntry.Controls
 
     private void symbolTextBox_Validated(object sender, EventArgs e)
     {
-      // Reset the quote indicator
+      // Reset the quote indicator; a reply still pending for the previous lookup is dropped
+      this.quoteRequest++;
       if (this.quote != null)
       {
         this.quote.RemoveReference(this);
@@ -117,14 +120,25 @@ namespace SyreLor.OrderEntry.Controls
       this.quoteBindingSource.Clear();
 
       // Requests a quote even for an empty symbol.
-      this.quoteManager.GetQuoteAsync(this.symbolTextBox.Text,
-        new EventHandler<QuoteEventArgs>(this.quoteManager_GetQuoteCompleted));
+      this.GetQuoteAsync(this.symbolTextBox.Text);
     }
 
     /// <summary>
-    /// Completion can arrive after the symbol changed again; the last completion to arrive wins, so
-    /// an older reply can overwrite a newer quote.
+    /// Only the reply to the latest lookup is taken, and none after Dispose, so an earlier reply is
+    /// neither shown for the new symbol nor left holding a reference.
     /// </summary>
+    private void GetQuoteAsync(string symbol)
+    {
+      int request = this.quoteRequest;
+      this.quoteManager.GetQuoteAsync(symbol, delegate(object sender, QuoteEventArgs e)
+      {
+        if (request == this.quoteRequest && !this.IsDisposed)
+        {
+          this.quoteManager_GetQuoteCompleted(sender, e);
+        }
+      });
+    }
+
     private void quoteManager_GetQuoteCompleted(object sender, QuoteEventArgs e)
     {
       this.quote = e.Quote;

@@ -13,6 +13,8 @@ namespace SyreLor.OrderEntry.Controls
     {
         private QuoteManager quoteManager;
         private Quote quote;
+        // Counts the lookups; only the reply to the latest one is taken.
+        private int quoteRequest;
         private int orderNumber;
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Label symbolLabel;
@@ -103,10 +105,18 @@ namespace SyreLor.OrderEntry.Controls
             flowLayoutPanel.Visible = false;
             quoteBindingSource.Clear();
 
+            // A reply to an earlier order's lookup, or one that arrives after Dispose, is dropped.
+            int request = ++quoteRequest;
             if (order.Symbol != null)
             {
                 quoteManager.GetQuoteAsync(order.Symbol,
-                    quoteManager_GetQuoteCompleted);
+                    delegate(object sender, QuoteEventArgs args)
+                    {
+                        if (request == quoteRequest && !IsDisposed)
+                        {
+                            quoteManager_GetQuoteCompleted(sender, args);
+                        }
+                    });
             }
 
             base.OnOrderChanged(e);

@@ -25,7 +25,7 @@ namespace SyreLor.OrderEntry.Controls
             set { sharesRadioButton.Visible = value; }
         }
 
-        [DefaultValue(false)]
+        [DefaultValue(true)]
         public bool EnableShares
         {
             get { return sharesRadioButton.Enabled; }
@@ -39,7 +39,7 @@ namespace SyreLor.OrderEntry.Controls
             set { amountRadioButton.Visible = value; }
         }
 
-        [DefaultValue(false)]
+        [DefaultValue(true)]
         public bool EnableAmount
         {
             get { return amountRadioButton.Enabled; }

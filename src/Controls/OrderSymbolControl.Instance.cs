@@ -27,6 +27,10 @@ namespace SyreLor.OrderEntry.Controls
 		/// The quote this control currently holds a reference to, or null before the first lookup.
 		/// </summary>
 		private Quote quote;
+		/// <summary>
+		/// Counts the lookups; only the reply to the latest one is taken.
+		/// </summary>
+		private int quoteRequest;
 
 		private void InitializeComponent()
 		{

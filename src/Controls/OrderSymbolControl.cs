@@ -65,8 +65,17 @@ namespace SyreLor.OrderEntry.Controls
 			this.flowLayoutPanel.Visible = false;
 			this.bindingSource.Clear();
 
+			// A reply to an earlier lookup, or one that arrives after Dispose, is dropped, so it is
+			// neither shown under the new symbol nor left holding a reference.
+			int request = ++this.quoteRequest;
 			this.quoteManager.GetQuoteAsync(
-				this.symbolTextBox.Text, this.quoteManager_GetQuoteCompleted);
+				this.symbolTextBox.Text, delegate(object sender, QuoteEventArgs e)
+				{
+					if (request == this.quoteRequest && !this.IsDisposed)
+					{
+						this.quoteManager_GetQuoteCompleted(sender, e);
+					}
+				});
 		}
 
 		private void quoteManager_GetQuoteCompleted(

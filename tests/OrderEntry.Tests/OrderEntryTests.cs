@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Threading;
 using System.Windows.Forms;
 using SyreLor.OrderEntry.com.garneto.zenvaren.account;
 using SyreLor.OrderEntry.Controls;
@@ -230,6 +231,47 @@ namespace SyreLor.OrderEntry.Tests
             Assert.Equal("Unknown symbol: NOSUCH", message);
             Assert.Equal("AAPL", placed.Symbol);
             Assert.Equal(OrderStatus.Open, placed.Status);
+        }
+
+        /// <summary>
+        /// Looks up a first symbol on a quote line, lets the broker's reply wait in the message
+        /// queue while a second symbol is looked up, and checks that the line shows the second.
+        /// </summary>
+        private static void ShowsTheLatestLookup(Control line, string quotes, Action<string> lookUp, string first, string second)
+        {
+            BindingSource shown = User.Get<BindingSource>(line, quotes);
+            lookUp(first);
+            Thread.Sleep(1000);
+            lookUp(second);
+            User.WaitFor(() => shown.Count > 0, "the quote");
+            Assert.Equal("AAPL", ((Quote)shown.Current).Symbol);
+            line.Dispose();
+        }
+
+        private static Order StockOrder(string symbol)
+        {
+            Order order = new Order();
+            order.SecurityType = SecurityType.Stock;
+            order.InputSymbol = symbol;
+            return order;
+        }
+
+        [Fact]
+        public void QuoteLinesShowTheQuoteOfTheLatestSymbolOnly()
+        {
+            User.LogInDemo();
+            // Each spelling is new to the quote cache, so each lookup goes to the broker.
+            User.Run(() =>
+            {
+                OrderSymbolControl symbol = new OrderSymbolControl();
+                ShowsTheLatestLookup(symbol, "bindingSource", text => symbol.Symbol = text, "Msft", "Aapl");
+                MultiLegOrderItem leg = new MultiLegOrderItem();
+                ShowsTheLatestLookup(leg, "quoteBindingSource", text => leg.Symbol = text, "mSft", "aApl");
+                MultiOrderItem row = new MultiOrderItem();
+                ShowsTheLatestLookup(row, "quoteBindingSource", text => row.Order = StockOrder(text), "msFt", "aaPl");
+                MultiOrderPreviewItem preview = new MultiOrderPreviewItem();
+                ShowsTheLatestLookup(preview, "quoteBindingSource", text => preview.Order = StockOrder(text), "msfT", "aapL");
+            });
         }
     }
 }
