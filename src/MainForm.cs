@@ -104,6 +104,12 @@ namespace SyreLor.OrderEntry
         private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Cursor = Cursors.Default;
+            // A failed initialization is shown instead, and no login is offered against it.
+            if (e.Error != null)
+            {
+                SetStatusText(e.Error.Message);
+                return;
+            }
             SetStatusText("Ready.");
             // The login prompt waits until initialization has finished, so it never opens against
             // an unready service. BackgroundWorker raises this event on the UI thread, so the form
@@ -427,6 +433,7 @@ namespace SyreLor.OrderEntry
             // The About dialog is modal and owned by this form, so it stays above the main window
             // until it is closed.
             about.ShowDialog();
+            about.Dispose();
         }  
     }
 }

@@ -66,8 +66,8 @@ namespace SyreLor.OrderEntry
 
         public static bool IsQuoted(string text)
         {
-            // A lone quote character both starts and ends with a quote, so it counts as quoted.
-            return text.StartsWith("\"") && text.EndsWith("\"");
+            // A lone quote character is not quoted text: it needs an opening and a closing quote.
+            return text.Length > 1 && text.StartsWith("\"") && text.EndsWith("\"");
         }
 
         public static string StripQuotes(string text)

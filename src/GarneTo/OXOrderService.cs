@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Net;
 
 using SyreLor.OrderEntry.com.garneto.zenvaren.account;
 using SyreLor.OrderEntry.com.garneto.zenvaren.order;
@@ -44,20 +45,29 @@ namespace SyreLor.OrderEntry.GarneTo
 		{
 			utOrderReturnData orderReturnData = null;
 
-			switch (order.AdvancedOrderType)
+			// A broker that cannot be reached refuses the order with the transport's message.
+			try
 			{
-				case AdvancedOrderType.None:
-					orderReturnData = PlaceBasicOrder(order);
-					break;
-				case AdvancedOrderType.ExtendedHours:
-					orderReturnData = PlaceExtendedHoursOrder(order);
-					break;
-				case AdvancedOrderType.Contingent:
-					orderReturnData = PlaceContingentOrder(order);
-					break;
-				case AdvancedOrderType.TrailingStop:
-					orderReturnData = PlaceTrailingStopOrder(order);
-					break;
+				switch (order.AdvancedOrderType)
+				{
+					case AdvancedOrderType.None:
+						orderReturnData = PlaceBasicOrder(order);
+						break;
+					case AdvancedOrderType.ExtendedHours:
+						orderReturnData = PlaceExtendedHoursOrder(order);
+						break;
+					case AdvancedOrderType.Contingent:
+						orderReturnData = PlaceContingentOrder(order);
+						break;
+					case AdvancedOrderType.TrailingStop:
+						orderReturnData = PlaceTrailingStopOrder(order);
+						break;
+				}
+			}
+			catch (WebException error)
+			{
+				orderReturnData = new utOrderReturnData();
+				orderReturnData.sError = error.Message;
 			}
 
 			if (orderReturnData != null)
@@ -116,17 +126,27 @@ namespace SyreLor.OrderEntry.GarneTo
 				}
 			}
 
-			utOrderReturnData orderReturnData =
-				oxServiceOrder.PlaceMultiLegOrder(
-					oxSessionService.Session.SessionID,
-					symbols.ToArray(),
-					actions.ToArray(),
-					ratios.ToArray(),
-					OXConvert.ToString(order.Duration),
-					OXConvert.ToString(order.OrderType),
-					order.LimitPrice,
-					OXConvert.ToString(order.StrategyType)
-				);
+			utOrderReturnData orderReturnData;
+			// A broker that cannot be reached refuses the order with the transport's message.
+			try
+			{
+				orderReturnData =
+					oxServiceOrder.PlaceMultiLegOrder(
+						oxSessionService.Session.SessionID,
+						symbols.ToArray(),
+						actions.ToArray(),
+						ratios.ToArray(),
+						OXConvert.ToString(order.Duration),
+						OXConvert.ToString(order.OrderType),
+						order.LimitPrice,
+						OXConvert.ToString(order.StrategyType)
+					);
+			}
+			catch (WebException error)
+			{
+				orderReturnData = new utOrderReturnData();
+				orderReturnData.sError = error.Message;
+			}
 
 			if (orderReturnData != null)
 			{
@@ -474,15 +494,16 @@ namespace SyreLor.OrderEntry.GarneTo
 		}
 
 		/// <summary>
-		/// Failed calls are dropped silently and no completion event is raised.
+		/// Every reply raises the completion event, so the caller's request is never left pending;
+		/// a failed call reports the orders as they were.
 		/// </summary>
 		protected void GetCustOrderStatusCompleted(object sender, GetCustOrderStatusCompletedEventArgs e)
 		{
 			if (e.Error == null)
 			{
 				UpdateOrders(e.Result);
-				OnGetOrdersCompleted(new OrderListEventArgs(new List<Order>(dictionary.Values)));
 			}
+			OnGetOrdersCompleted(new OrderListEventArgs(new List<Order>(dictionary.Values)));
 		}
 
 		private void UpdateOrders(CServOrder[] list)

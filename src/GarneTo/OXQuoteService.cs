@@ -57,11 +57,15 @@ namespace SyreLor.OrderEntry.GarneTo
 
         protected void GetGenericQuoteCompleted(Object sender, GetGenericQuoteCompletedEventArgs e)
         {
-            // check if event called from Async call
-            if (e.Error == null && e.UserState is Quote)
+            // check if event called from Async call; a failed call completes with the quote as it
+            // was, so its request is not left pending
+            if (e.UserState is Quote)
             {
                 Quote quote = (Quote)e.UserState;
-                UpdateQuote(quote, e.Result);
+                if (e.Error == null)
+                {
+                    UpdateQuote(quote, e.Result);
+                }
 
                 OnGetQuoteCompleted(new QuoteEventArgs(quote));
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 
 namespace SyreLor.OrderEntry.GarneTo
 {
@@ -55,8 +56,8 @@ namespace SyreLor.OrderEntry.GarneTo
         }
 
         /// <summary>
-        /// When the call fails with an error, neither the session nor any event is updated, so
-        /// callers waiting on StartSessionCompleted get no signal.
+        /// A call that fails with an error gives an Invalid session carrying the error's message,
+        /// so callers waiting on StartSessionCompleted learn that the login failed.
         /// </summary>
         protected void GetOxSessionCompleted(
             object sender,
@@ -65,9 +66,12 @@ namespace SyreLor.OrderEntry.GarneTo
             if (e.Error == null)
             {
                 session = CreateSession(e.Result);
-
-                OnStartSessionCompleted(new SessionEventArgs(session));
             }
+            else
+            {
+                session = new Session(null, SessionStatus.Invalid, e.Error.Message);
+            }
+            OnStartSessionCompleted(new SessionEventArgs(session));
         }
 
         /// <summary>
@@ -94,11 +98,20 @@ namespace SyreLor.OrderEntry.GarneTo
 
         /// <summary>
         /// The local session is marked Closed and its id cleared even when the server returns an
-        /// error message; the return value alone tells whether ending succeeded.
+        /// error message, or cannot be reached; the return value alone tells whether ending
+        /// succeeded.
         /// </summary>
         public override bool EndSession(Session session)
         {
-            string errorMessage = oxAccountService.EndOxSession(session.SessionID);
+            string errorMessage;
+            try
+            {
+                errorMessage = oxAccountService.EndOxSession(session.SessionID);
+            }
+            catch (WebException error)
+            {
+                errorMessage = error.Message;
+            }
 
             session.SetSessionID(null);
             session.SetStatus(SessionStatus.Closed, errorMessage);

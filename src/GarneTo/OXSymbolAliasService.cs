@@ -11,8 +11,9 @@ namespace SyreLor.OrderEntry.GarneTo {
     }
 
     /// <summary>
-    /// Turns "ABC_FX" style option symbols into ".ABCFX", and futures ending in month code plus two
-    /// digits such as "ESZ08" into "ESZ8". Returns null when neither form matches.
+    /// Turns "ABC_FX" style option symbols into ".ABCFX", and futures ending in month code plus a
+    /// two-digit year with a leading zero, such as "ESZ08", into "ESZ8". Returns null when neither
+    /// form matches.
     /// </summary>
     public override string GetAlias(string symbol) {
       string alias = null;
@@ -23,7 +24,7 @@ namespace SyreLor.OrderEntry.GarneTo {
           alias = symbol.Remove(lastIndex - 2, 1);
           if (alias[0] != '.') { alias = '.' + alias; }
         }
-        else if (lastIndex > 3 && IsFutureMonthCode(symbol[lastIndex - 2]) && Char.IsDigit(symbol[lastIndex - 1]) && Char.IsDigit(symbol[lastIndex])) {
+        else if (lastIndex > 3 && IsFutureMonthCode(symbol[lastIndex - 2]) && symbol[lastIndex - 1] == '0' && Char.IsDigit(symbol[lastIndex])) {
           //Remove any leading zeroes from the year.
           alias = symbol.Remove(lastIndex - 1, 1);
         }

@@ -1,7 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using SyreLor.OrderEntry.com.garneto.zenvaren.account;
+using SyreLor.OrderEntry.com.garneto.zenvaren.order;
 using SyreLor.OrderEntry.Controls;
+using SyreLor.OrderEntry.GarneTo;
 using Xunit;
 
 namespace SyreLor.OrderEntry.Tests
@@ -55,6 +58,15 @@ namespace SyreLor.OrderEntry.Tests
 
                 DateTime time = spy.Timestamp;
                 User.WaitFor(() => spy.Timestamp != time, "a refresh");
+
+                // A failed refresh does not stop the later ones.
+                bool failed = false;
+                GetGenericQuoteCompletedEventHandler watch = (sender, e) => failed |= e.Error != null;
+                OXService.Instance.ServiceOrder.GetGenericQuoteCompleted += watch;
+                User.Unreachable(OXService.Instance.ServiceOrder, () => { }, () => failed, "a failed refresh");
+                OXService.Instance.ServiceOrder.GetGenericQuoteCompleted -= watch;
+                time = spy.Timestamp;
+                User.WaitFor(() => spy.Timestamp != time, "a refresh after it");
             });
         }
 
@@ -98,6 +110,19 @@ namespace SyreLor.OrderEntry.Tests
                 User.Find<DateRangeControl>(view, "dateRangeControl").DateRange = DateRange.Today;
                 Assert.Contains(placed, list);
                 Assert.DoesNotContain(earlier, list);
+
+                // A failed status call does not stop the later ones.
+                bool failed = false;
+                GetCustOrderStatusCompletedEventHandler watch = (sender, e) => failed |= e.Error != null;
+                OXService.Instance.AccountService.GetCustOrderStatusCompleted += watch;
+                User.Unreachable(OXService.Instance.AccountService, () => { }, () => failed, "a failed status call");
+                OXService.Instance.AccountService.GetCustOrderStatusCompleted -= watch;
+                Order later = new Order();
+                later.SecurityType = SecurityType.Stock;
+                later.InputSymbol = "IBM";
+                later.Quantity = 1;
+                Assert.True(User.Services.OrderService.PlaceOrder(later));
+                User.WaitFor(() => list.Contains(later), "the order placed after it");
             });
         }
 

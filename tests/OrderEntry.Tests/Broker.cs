@@ -150,6 +150,25 @@ namespace SyreLor.OrderEntry.Tests
             }
         }
 
+        /// <summary>
+        /// Points a service at a port where nothing listens, makes the call and waits until the
+        /// condition sees it fail, then points the service back at the broker.
+        /// </summary>
+        public static void Unreachable(System.Web.Services.Protocols.WebClientProtocol service, Action call, Func<bool> failed, string what)
+        {
+            string url = service.Url;
+            service.Url = "http://127.0.0.1:1/";
+            try
+            {
+                call();
+                WaitFor(failed, what);
+            }
+            finally
+            {
+                service.Url = url;
+            }
+        }
+
         /// <summary>Logs in the way the login dialog's OK does and waits for the answer.</summary>
         public static Session LogIn(string userName, string password)
         {

@@ -67,6 +67,19 @@ namespace SyreLor.OrderEntry.Tests
             Assert.False(User.Services.OrderService.PlaceOrder(contingent));
             Assert.Equal("A trail amount is required", trailing.ErrorMessage);
             Assert.Equal("Unknown symbol: NOSUCH", contingent.ErrorMessage);
+
+            // A broker that cannot be reached refuses the order, single or multi-leg, with the
+            // transport's message.
+            Order unsent = StockOrder("IBM", 5);
+            MultiLegOrder spread = new MultiLegOrder();
+            bool[] placed = null;
+            User.Unreachable(GarneTo.OXService.Instance.ServiceOrder,
+                () => placed = new[] { User.Services.OrderService.PlaceOrder(unsent), User.Services.OrderService.PlaceOrder(spread) },
+                () => true, "the refusals");
+            Assert.Equal(new[] { false, false }, placed);
+            Assert.Equal(OrderStatus.Pending, unsent.Status);
+            Assert.NotNull(unsent.ErrorMessage);
+            Assert.NotNull(spread.ErrorMessage);
         }
     }
 }

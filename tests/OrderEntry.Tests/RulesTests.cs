@@ -62,6 +62,7 @@ namespace SyreLor.OrderEntry.Tests
             Assert.Equal("IBM", symbols.GetSymbol("ibm"));
             Assert.Equal(".IBMAX", symbols.GetSymbol("IBM_AX"));
             Assert.Equal("ESZ8", symbols.GetSymbol("ESZ08"));
+            Assert.Equal("ESZ18", symbols.GetSymbol("ESZ18"));
             Assert.Null(symbols.GetSymbol(null));
             Assert.Equal("IBM_AX", symbols.GetReverseAlias(".IBMAX"));
             Assert.Equal("IBM", symbols.GetReverseAlias("IBM"));

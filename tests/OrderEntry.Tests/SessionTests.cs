@@ -15,6 +15,20 @@ namespace SyreLor.OrderEntry.Tests
             Assert.Equal("Invalid Login", failed.ErrorMessage);
             Assert.False(User.Services.SessionManager.IsSessionValid);
 
+            // A broker that cannot be reached fails the login with the error's message.
+            Session unreached = null;
+            User.Run(() =>
+            {
+                SessionEventHandler handler = (sender, e) => unreached = e.Session;
+                User.Services.SessionManager.SessionStarted += handler;
+                User.Unreachable(GarneTo.OXService.Instance.AccountService,
+                    () => User.Services.SessionManager.StartSession("demo", "demo123"),
+                    () => unreached != null, "the failed login");
+                User.Services.SessionManager.SessionStarted -= handler;
+            });
+            Assert.False(unreached.IsValid);
+            Assert.NotNull(unreached.ErrorMessage);
+
             Session session = User.LogIn("demo", "demo123");
             Assert.True(session.IsValid);
             Assert.Equal("Dana", session.FirstName);
@@ -40,6 +54,20 @@ namespace SyreLor.OrderEntry.Tests
             Assert.False(User.Services.SessionManager.IsSessionValid);
             utGenericQuoteData quote = GarneTo.OXService.Instance.ServiceOrder.GetGenericQuote(sessionID, "IBM", "", "");
             Assert.Equal("Invalid Session", quote.sError);
+
+            // A broker that cannot be reached still lets the user log out.
+            User.LogInDemo();
+            ended = null;
+            User.Run(() =>
+            {
+                SessionEventHandler handler = (sender, e) => ended = e.Session;
+                User.Services.SessionManager.SessionEnded += handler;
+                User.Unreachable(GarneTo.OXService.Instance.AccountService,
+                    () => User.Services.SessionManager.EndSession(), () => true, "the logout");
+                User.Services.SessionManager.SessionEnded -= handler;
+            });
+            Assert.Equal(SessionStatus.Closed, ended.Status);
+            Assert.False(User.Services.SessionManager.IsSessionValid);
         }
     }
 }
