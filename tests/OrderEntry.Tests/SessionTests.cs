@@ -17,15 +17,8 @@ namespace SyreLor.OrderEntry.Tests
 
             // A broker that cannot be reached fails the login with the error's message.
             Session unreached = null;
-            User.Run(() =>
-            {
-                SessionEventHandler handler = (sender, e) => unreached = e.Session;
-                User.Services.SessionManager.SessionStarted += handler;
-                User.Unreachable(GarneTo.OXService.Instance.AccountService,
-                    () => User.Services.SessionManager.StartSession("demo", "demo123"),
-                    () => unreached != null, "the failed login");
-                User.Services.SessionManager.SessionStarted -= handler;
-            });
+            User.Unreachable(GarneTo.OXService.Instance.AccountService,
+                () => unreached = User.LogIn("demo", "demo123"), () => true, "the failed login");
             Assert.False(unreached.IsValid);
             Assert.NotNull(unreached.ErrorMessage);
 
@@ -42,32 +35,27 @@ namespace SyreLor.OrderEntry.Tests
             User.LogInDemo();
             string sessionID = GarneTo.OXService.Instance.SessionService.Session.SessionID;
             Session ended = null;
-            User.Run(() =>
+            SessionEventHandler handler = (sender, e) => ended = e.Session;
+            User.Services.SessionManager.SessionEnded += handler;
+            try
             {
-                SessionEventHandler handler = (sender, e) => ended = e.Session;
-                User.Services.SessionManager.SessionEnded += handler;
-                User.Services.SessionManager.EndSession();
-                User.Services.SessionManager.SessionEnded -= handler;
-            });
+                User.LogOut();
+                Assert.Equal(SessionStatus.Closed, ended.Status);
+                Assert.False(User.Services.SessionManager.IsSessionValid);
+                utGenericQuoteData quote = GarneTo.OXService.Instance.ServiceOrder.GetGenericQuote(sessionID, "IBM", "", "");
+                Assert.Equal("Invalid Session", quote.sError);
 
-            Assert.Equal(SessionStatus.Closed, ended.Status);
-            Assert.False(User.Services.SessionManager.IsSessionValid);
-            utGenericQuoteData quote = GarneTo.OXService.Instance.ServiceOrder.GetGenericQuote(sessionID, "IBM", "", "");
-            Assert.Equal("Invalid Session", quote.sError);
-
-            // A broker that cannot be reached still lets the user log out.
-            User.LogInDemo();
-            ended = null;
-            User.Run(() =>
+                // A broker that cannot be reached still lets the user log out.
+                User.LogInDemo();
+                ended = null;
+                User.Unreachable(GarneTo.OXService.Instance.AccountService, User.LogOut, () => true, "the logout");
+                Assert.Equal(SessionStatus.Closed, ended.Status);
+                Assert.False(User.Services.SessionManager.IsSessionValid);
+            }
+            finally
             {
-                SessionEventHandler handler = (sender, e) => ended = e.Session;
-                User.Services.SessionManager.SessionEnded += handler;
-                User.Unreachable(GarneTo.OXService.Instance.AccountService,
-                    () => User.Services.SessionManager.EndSession(), () => true, "the logout");
                 User.Services.SessionManager.SessionEnded -= handler;
-            });
-            Assert.Equal(SessionStatus.Closed, ended.Status);
-            Assert.False(User.Services.SessionManager.IsSessionValid);
+            }
         }
     }
 }
