@@ -32,7 +32,7 @@ namespace SyreLor.OrderEntry
 		/// <summary>
 		/// Returns the subset of known AspenFeed instances which are designated as Production Feeds.
 		/// </summary>
-		public static ICollection<AspenFeed> ProductionFeeds { get { return productionFeedMap.ToArray(); } }
+		public static ICollection<AspenFeed> ProductionFeeds { get { return productionFeedList.ToArray(); } }
 
 
 		/// <summary>
@@ -44,7 +44,7 @@ namespace SyreLor.OrderEntry
 		/// <summary>
 		/// ProductionFeeds hands out an array copy, so callers cannot alter this list.
 		/// </summary>
-		private static List<AspenFeed> productionFeedMap = new List<AspenFeed>(5);
+		private static List<AspenFeed> productionFeedList = new List<AspenFeed>(5);
 
 
 		/* --- Known Feeds --- */
@@ -103,7 +103,7 @@ namespace SyreLor.OrderEntry
 			this.isProductionFeed = isProductionFeed;
 			feedMap.Add(feedNumber, this);
 			if (isProductionFeed)
-				productionFeedMap.Add(this);
+				productionFeedList.Add(this);
 		}
 
 		private string name;

@@ -1136,7 +1136,7 @@ namespace SyreLor.OrderEntry
 		}
 		#endregion Serializable Information ----- Trading Instructions Properties -----
 		#region Serializable Information ----- Trading Instructions Properties -----
-		#region Cascading proprties
+		#region Cascading properties
 		/// <summary>Order type.</summary>
 		/// <seealso cref="SyreLor.OrderEntry.OrderType" />
 		[DisplayName( "Order Type" )]
@@ -1345,7 +1345,7 @@ namespace SyreLor.OrderEntry
 				}
 			}
 		}
-		#endregion Cascading proprties
+		#endregion Cascading properties
 		#region Strategy type property
 		/// <summary>Multi-leg strategy type, only used for multi-leg orders.
 		/// (eg. Spread, Butterfly, Condor, Straddle).</summary>

@@ -112,8 +112,8 @@ namespace SyreLor.OrderEntry
             // Remove old stuff
             for (int i = list.Count; i-- > 0; )
             {
-                Position obj = list[i];
-                if (!newList.Contains(obj))
+                Position position = list[i];
+                if (!newList.Contains(position))
                 {
                     list.RemoveAt(i);
                 }

@@ -19,7 +19,7 @@ namespace SyreLor.OrderEntry
         /// A letter in either string counts as a month code in GetRoot. The test is case-sensitive.
         /// </summary>
         private static string MonthCodes = "FGHJKMNQUVXZ";
-        private static string MonthCodes2 = "ABCDEILOPRSTW";
+        private static string InteractiveBrokersMonthCodes = "ABCDEILOPRSTW";
 
 
 
@@ -260,9 +260,9 @@ namespace SyreLor.OrderEntry
             }
 
             // Definitions according to Interactive Brokers 
-            for (int i = 0; i < MonthCodes2.Length; i++)
+            for (int i = 0; i < InteractiveBrokersMonthCodes.Length; i++)
             {
-                if (MonthCodes2[i] == c)
+                if (InteractiveBrokersMonthCodes[i] == c)
                 {
                     return true;
                 }

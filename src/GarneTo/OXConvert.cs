@@ -16,7 +16,7 @@ namespace SyreLor.OrderEntry.GarneTo {
         static Dictionary<OrderRoute, String> orderRouteDictionary;
         static Dictionary<OrderStatus, String> orderStatusDictionary;
         static Dictionary<OrderType, String> orderTypeDictionary;
-        static Dictionary<OrderType, String> orderTypeDictionary2;
+        static Dictionary<OrderType, String> shortOrderTypeDictionary;
         static Dictionary<SecurityType, String> securityTypeDictionary;
         static Dictionary<Int32, SecurityType> intToSecurityType;
         static Dictionary<StrategyType, String> strategyTypeDictionary;
@@ -99,12 +99,12 @@ namespace SyreLor.OrderEntry.GarneTo {
             // A second set of shorter order-type codes that is only read. ToOrderType accepts both
             // "LIMIT" and "LMT", but ToString(OrderType) always writes the long form from the
             // first table.
-            orderTypeDictionary2 = new Dictionary<OrderType,String>(5);
-            orderTypeDictionary2.Add(OrderType.Market, "MKT");
-            orderTypeDictionary2.Add(OrderType.Limit, "LMT");
-            orderTypeDictionary2.Add(OrderType.Stop, "STP");
-            orderTypeDictionary2.Add(OrderType.StopLimit, "STP_LMT");
-            orderTypeDictionary2.Add(OrderType.Even, "EVN");
+            shortOrderTypeDictionary = new Dictionary<OrderType,String>(5);
+            shortOrderTypeDictionary.Add(OrderType.Market, "MKT");
+            shortOrderTypeDictionary.Add(OrderType.Limit, "LMT");
+            shortOrderTypeDictionary.Add(OrderType.Stop, "STP");
+            shortOrderTypeDictionary.Add(OrderType.StopLimit, "STP_LMT");
+            shortOrderTypeDictionary.Add(OrderType.Even, "EVN");
 
             securityTypeDictionary = new Dictionary<SecurityType,String>(6);
             securityTypeDictionary.Add(SecurityType.All, "ALL");
@@ -246,7 +246,7 @@ namespace SyreLor.OrderEntry.GarneTo {
                     return pair.Key;
                 }
             }
-            foreach (KeyValuePair<OrderType, String> pair in orderTypeDictionary2) {
+            foreach (KeyValuePair<OrderType, String> pair in shortOrderTypeDictionary) {
                 if (pair.Value.Equals(value, StringComparison.OrdinalIgnoreCase)) {
                     return pair.Key;
                 }

@@ -143,12 +143,12 @@ namespace SyreLor.OrderEntry.GarneTo
             // raise no event.
             if (e.Error == null && e.UserState is Session)
             {
-                Session obj = (Session)e.UserState;
-                obj.SetSessionID(null);
-                obj.SetStatus(SessionStatus.Closed, e.Result);
-                obj.Update();
+                Session session = (Session)e.UserState;
+                session.SetSessionID(null);
+                session.SetStatus(SessionStatus.Closed, e.Result);
+                session.Update();
                 
-                OnEndSessionCompleted(new SessionEventArgs(obj));
+                OnEndSessionCompleted(new SessionEventArgs(session));
             }
         }
 
