@@ -12,14 +12,13 @@ namespace SyreLor.OrderEntry
 
 		private const long BASE_DAYS = 693595;
 		/// <summary>
-		/// This is 1440 * 693595 + 600 = 998,777,400 minutes. DATE_BASE_MINUTES equals 1440 *
-		/// 693595 without the 600.
+		/// This is 1440 * 693595 + 600 = 998,777,400 minutes.
 		/// </summary>
 		private const long BASE_MINUTES = (60 * 24) * BASE_DAYS + 600;
-		private const long DATE_BASE_MINUTES = 998776800;
+		private const long DATE_BASE_MINUTES = (60 * 24) * BASE_DAYS;
 		private const long BASE_SECONDS = BASE_MINUTES * 60;
 
-		private const int MAX_MINS_SINCE_1900 = 2147483647;
+		private const int MAX_MINS_SINCE_1900 = int.MaxValue;
 		private const int MIN_MINS_SINCE_1900 = 0;
 
 		/// <summary>
@@ -35,7 +34,7 @@ namespace SyreLor.OrderEntry
 			{
 				// 600,000,000 ticks make a minute, and the division drops seconds. The cast to int
 				// truncates results outside its range.
-				Int64 totalMins = time.Ticks / 600000000;
+				Int64 totalMins = time.Ticks / (HundredNanosPerSecond * 60);
 				Int64 timeInMins = totalMins - BASE_MINUTES;
 				return (int)timeInMins;
 			}
@@ -47,14 +46,14 @@ namespace SyreLor.OrderEntry
 		public static DateTime FromAspenTime(int time)
 		{
 			// The sentinels map both ways, so a stored 0 always reads back as DateTime.MinValue.
-			if ((long)time == MAX_MINS_SINCE_1900)
+			if (time == MAX_MINS_SINCE_1900)
 				return DateTime.MaxValue;
-			else if ((long)time == MIN_MINS_SINCE_1900)
+			else if (time == MIN_MINS_SINCE_1900)
 				return DateTime.MinValue;
 			else
 			{
 				// For example, time = 1 gives (1 + 998,777,400) minutes * 600,000,000 ticks.
-				long timeInTicks = ((Int64)time + BASE_MINUTES) * HundredNanosPerSecond * 60;
+				long timeInTicks = (time + BASE_MINUTES) * HundredNanosPerSecond * 60;
 				return new DateTime(timeInTicks);
 			}
 		}

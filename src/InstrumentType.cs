@@ -131,8 +131,7 @@ namespace SyreLor.OrderEntry
             InstrumentType insType = (InstrumentType)typeMap[type];
             if (insType == null)
             {
-                InstrumentType retval = new InstrumentType(String.Format("{0:X}", type), type);
-                return retval;
+                return new InstrumentType(String.Format("{0:X}", type), type);
             }
             else
                 return insType;

@@ -22,7 +22,7 @@ namespace SyreLor.OrderEntry
 
 		public int count;
 
-		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 12)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = MaxGroups)]
 		public GroupData[] groups;
 
 		public List<Order> ToOrderList()
@@ -32,8 +32,7 @@ namespace SyreLor.OrderEntry
 			// Only the first count groups are read, and count must not exceed MaxGroups.
 			for (int i = 0; i < this.count; i++)
 			{
-				int j = this.groups[i].count;
-				for (int k = 0; k < j; k++)
+				for (int k = 0; k < this.groups[i].count; k++)
 				{
 					orders.Add(new Order(this.groups[i].positions[k]));
 				}

@@ -13,7 +13,7 @@ namespace SyreLor.OrderEntry
 
             if (typeConverter != null && typeConverter.CanConvertTo(typeof(string)))
             {
-                return (string) typeConverter.ConvertToString(value);
+                return typeConverter.ConvertToString(value);
             }
 
             return null;

@@ -440,13 +440,13 @@ namespace SyreLor.OrderEntry.Controls
                     // Caps the strategy at 12 groups of 12 positions, so at most 144 selected rows
                     // are carried. Once the twelfth group is full the loop stops, and any later
                     // rows are left out of both the strategy and the symbol text.
-                    data.groups = new GroupData[12];
+                    data.groups = new GroupData[StrategyData.MaxGroups];
                     data.count = 0;
 
                     // Create the first group
                     GroupData groupData = default(GroupData);
                     groupData.count = 0;
-                    groupData.positions = new PositionData[12];
+                    groupData.positions = new PositionData[GroupData.MaxPositions];
 
                     // Create a string version of the series for tooltips
                     StringBuilder symbols = new StringBuilder();
@@ -458,13 +458,13 @@ namespace SyreLor.OrderEntry.Controls
                         symbols.Append(positionData.symbol + ",");
 
                         // Check if group is too large
-                        if (groupData.count >= 12)
+                        if (groupData.count >= GroupData.MaxPositions)
                         {
                             // Add completed group to series
                             data.groups[data.count++] = groupData;
 
                             // Check if series is too large
-                            if (data.count >= 12)
+                            if (data.count >= StrategyData.MaxGroups)
                             {
                                 // Exit this loop and drop what we have
                                 break;
@@ -472,11 +472,11 @@ namespace SyreLor.OrderEntry.Controls
 
                             // Re-initialize group
                             groupData = default(GroupData);
-                            groupData.positions = new PositionData[12];
+                            groupData.positions = new PositionData[GroupData.MaxPositions];
                         }
                     }
                     // Add the last group if it has legs
-                    if (data.count < 12 && groupData.count > 0)
+                    if (data.count < StrategyData.MaxGroups && groupData.count > 0)
                     {
                         data.groups[data.count++] = groupData;
                     }
