@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace SyreLor.OrderEntry
 {
     /// <summary>
-    /// Life cycle of an order. Flags, so a filter such as AllButCancelled matches several states;
+    /// Life cycle of an order. Flags, so a filter such as AllButCanceled matches several states;
     /// Pending (0) is an order not yet placed, the only state in which it can be edited.
     /// </summary>
     [Flags]
@@ -14,9 +14,9 @@ namespace SyreLor.OrderEntry
         Pending = 0,
         Open = 1,
         Filled = 2,
-        Cancelled = 4,
-        AllButCancelled = Open | Filled,
-        All = Open | Filled | Cancelled
+        Canceled = 4,
+        AllButCanceled = Open | Filled,
+        All = Open | Filled | Canceled
     }
 
     /// <summary>

@@ -82,8 +82,8 @@ namespace SyreLor.OrderEntry.GarneTo {
             orderStatusDictionary.Add(OrderStatus.All, "ALL");
             orderStatusDictionary.Add(OrderStatus.Filled, "FILLED");
             orderStatusDictionary.Add(OrderStatus.Open, "OPEN");
-            orderStatusDictionary.Add(OrderStatus.Cancelled, "CANCELLED");
-            orderStatusDictionary.Add(OrderStatus.AllButCancelled, "ALLBUTCANCELLED");
+            orderStatusDictionary.Add(OrderStatus.Canceled, "CANCELLED");
+            orderStatusDictionary.Add(OrderStatus.AllButCanceled, "ALLBUTCANCELLED");
 
             orderTypeDictionary = new Dictionary<OrderType,String>(9);
             orderTypeDictionary.Add(OrderType.Market, "MARKET");

@@ -101,11 +101,11 @@ namespace SyreLor.OrderEntry.Tests
                 User.Find<ComboBox>(view, "statusComboBox").SelectedItem = OrderStatus.Filled;
                 Assert.All(list, o => Assert.Equal(OrderStatus.Filled, o.Status));
                 Assert.Contains(earlier, list);
-                User.Find<ComboBox>(view, "statusComboBox").SelectedItem = OrderStatus.AllButCancelled;
+                User.Find<ComboBox>(view, "statusComboBox").SelectedItem = OrderStatus.AllButCanceled;
                 User.Find<SecurityTypeControl>(view, "securityTypeControl").SecurityType = SecurityType.Future;
                 Assert.Contains(open, list);
                 Assert.All(list, o => Assert.Equal(SecurityType.Future, o.SecurityType));
-                Assert.All(list, o => Assert.NotEqual(OrderStatus.Cancelled, o.Status));
+                Assert.All(list, o => Assert.NotEqual(OrderStatus.Canceled, o.Status));
                 User.Find<SecurityTypeControl>(view, "securityTypeControl").SecurityType = SecurityType.All;
                 User.Find<DateRangeControl>(view, "dateRangeControl").DateRange = DateRange.Today;
                 Assert.Contains(placed, list);

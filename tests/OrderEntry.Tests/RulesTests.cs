@@ -37,12 +37,12 @@ namespace SyreLor.OrderEntry.Tests
         public void StatusAndSecurityFiltersMatchByFlags()
         {
             OrderList list = new OrderList();
-            list.OrderStatus = OrderStatus.AllButCancelled;
+            list.OrderStatus = OrderStatus.AllButCanceled;
             list.SecurityType = SecurityType.All;
             Order open = new Order();
             open.SetStatus(OrderStatus.Open, null);
             Order cancelled = new Order();
-            cancelled.SetStatus(OrderStatus.Cancelled, null);
+            cancelled.SetStatus(OrderStatus.Canceled, null);
             Order pending = new Order();
             open.SetSymbol("IBM", null, SecurityType.Stock);
             cancelled.SetSymbol("IBM", null, SecurityType.Stock);
