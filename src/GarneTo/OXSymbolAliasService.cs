@@ -25,7 +25,7 @@ namespace SyreLor.OrderEntry.GarneTo {
           if (alias[0] != '.') { alias = '.' + alias; }
         }
         else if (lastIndex > 3 && IsFutureMonthCode(symbol[lastIndex - 2]) && symbol[lastIndex - 1] == '0' && Char.IsDigit(symbol[lastIndex])) {
-          //Remove any leading zeroes from the year.
+          //Remove the leading zero from the year.
           alias = symbol.Remove(lastIndex - 1, 1);
         }
       }
